@@ -1,0 +1,24 @@
+/*
+ * Wraps a COM drop shadow effect. Its one declared member sets the horizontal and vertical offsets
+ * together.
+ */
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace VGCore
+{
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("67380032-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    public partial class EffectDropShadowClass : IVGEffectDropShadow, EffectDropShadow
+    {
+        /// <summary>
+        /// Both offsets are doubles passed in a single call, X first, so the two values cannot be
+        /// set apart here.
+        /// </summary>
+        [MethodImplAttribute(MethodImplOptions.InternalCall)]
+        [DispId(1610743832)]
+        public virtual extern void SetOffset([In()] double OffsetX, [In()] double OffsetY);
+    }
+}

@@ -1,0 +1,166 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using VGCore;
+
+namespace Bar_Free
+{
+    [DesignerGenerated()]
+    public partial class Bar : Form
+    {
+
+        [DllImport("kernel32 ", EntryPoint = "GetSystemDefaultLCID", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
+        private static extern long GetSystemDefaultLCID();
+        public int SysLanguage;
+
+        public Bar()
+        {
+            Load += Bar_Load;
+            InitializeComponent();
+        }
+
+        private void Bar_Load(object sender, EventArgs e)
+        {
+            // 1 selects the Chinese messages; any other value shows the English ones.
+            SysLanguage = 1;
+            Text = "CUT";
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.NoOptimization)]
+        private void BtnOutput_Click(object sender, EventArgs e)
+        {
+            // The check returns a boxed bool; export and launch happen only when it is true.
+            if (Conversions.ToBoolean(CheckCdrSelection()))
+            {
+                // The plot file is written and finished before the cutting program is started.
+                ExportAsPlt();
+                var i = new Process();
+                string strPath;
+                // BaseDirectory ends with a path separator, so the file name is appended directly.
+                strPath = AppDomain.CurrentDomain.BaseDirectory + "Cut.exe";
+                // Dir returns an empty string when no normal file matches, so a nonempty result
+                // means Cut.exe is present.
+                if (Operators.CompareString(FileSystem.Dir(strPath, FileAttribute.Normal), "", false) != 0)
+                {
+                    i.StartInfo.FileName = strPath;
+                    i.Start();
+                }
+                else if (SysLanguage == 1)
+                {
+                    {
+                        Interaction.MsgBox("exe文件丢失", MsgBoxStyle.OkOnly, "提示");
+                    }
+                }
+                else
+                {
+                    Interaction.MsgBox("exe file lost,reinstall", MsgBoxStyle.OkOnly, "note");
+                }
+            }
+        }
+
+        private void BtnInfo_Click(object sender, EventArgs e)
+        {
+            // The shared default instance is recreated after it has been closed and disposed, so
+            // the box can be reopened; Show does not block the toolbar.
+            Bar_Free.My.MyProject.Forms.About.Show();
+        }
+
+        public object CheckCdrSelection()
+        {
+            Type AppType;
+            VGCore.Application app;
+            AppType = Type.GetTypeFromProgID("QuasaVia.Application");
+            // A null type means the ProgID has no registered class, so no COM object can be
+            // created.
+            if (Information.IsNothing(AppType))
+            {
+                if (SysLanguage == 1)
+                {
+                    {
+                        Interaction.MsgBox("QuasaVia程序未运行", MsgBoxStyle.OkOnly, "提示");
+                    }
+                }
+                else
+                {
+                    Interaction.MsgBox("QuasaVia Not Running", MsgBoxStyle.OkOnly, "Note");
+                }
+
+                return false;
+            }
+            else
+            {
+                app = (VGCore.Application)Activator.CreateInstance(AppType);
+                // Both an open document and a nonempty selection are needed, since the export uses
+                // the active document and the selection range.
+                if (app.Documents.Count > 0 && app.ActiveSelection.Shapes.Count > 0)
+                {
+                    return true;
+                }
+
+                if (SysLanguage == 1)
+                {
+                    {
+                        Interaction.MsgBox("请选择要操作的对象", MsgBoxStyle.OkOnly, "提示");
+                    }
+                }
+                else
+                {
+                    Interaction.MsgBox("Please select objects", MsgBoxStyle.OkOnly, "Note");
+                }
+
+                return false;
+            }
+        }
+
+        public void ExportAsPlt()
+        {
+            Type oType;
+            VGCore.Application oapp;
+            ExportFilter oExport;
+            StructExportOptions oExpOpt;
+            oType = Type.GetTypeFromProgID("QuasaVia.Application");
+            oapp = (VGCore.Application)Activator.CreateInstance(oType);
+            oapp.ActiveLayer.Printable = true;
+            oExpOpt = oapp.CreateStructExportOptions();
+            oExpOpt.UseColorProfile = true;
+
+            // 改变路径：C:/..../Local/temp/dravoria_cdr_exp.plt
+            string strTempPath;
+            string strTempFile;
+            strTempPath = Interaction.Environ("TEMP");
+            // The file name is fixed, so each export overwrites the previous one.
+            strTempFile = strTempPath + "\\dravoria_cdr_exp.plt";
+            oExport = ((IVGDocument)oapp.ActiveDocument).ExportEx(strTempFile, VGCore.cdrFilter.cdrHPGL, VGCore.cdrExportRange.cdrSelection, oExpOpt, null);
+            {
+                var withBlock = oExport;
+
+                // Pen set to 0 for BLADE
+                NewLateBinding.LateSet(withBlock, null, "PenLibIndex", new object[] { 0 }, null, null);
+                // These settings are applied by name at run time, so a misspelled name fails only
+                // when its line runs.
+                NewLateBinding.LateSet(withBlock, null, "FitToPage", new object[] { false }, null, null);
+                NewLateBinding.LateSet(withBlock, null, "ScaleFactor", new object[] { 100d }, null, null);
+                NewLateBinding.LateSet(withBlock, null, "PageWidth", new object[] { 200 }, null, null);
+                NewLateBinding.LateSet(withBlock, null, "PageHeight", new object[] { 200 }, null, null);
+                NewLateBinding.LateSet(withBlock, null, "FillType", new object[] { 0 }, null, null);
+                NewLateBinding.LateSet(withBlock, null, "FillSpacing", new object[] { 0.005d }, null, null);
+                NewLateBinding.LateSet(withBlock, null, "FillAngle", new object[] { 0d }, null, null);
+                NewLateBinding.LateSet(withBlock, null, "HatchAngle", new object[] { 90d }, null, null);
+                NewLateBinding.LateSet(withBlock, null, "CurveResolution", new object[] { 0 }, null, null);
+                NewLateBinding.LateSet(withBlock, null, "RemoveHiddenLines", new object[] { false }, null, null);
+                NewLateBinding.LateSet(withBlock, null, "AutomaticWeld", new object[] { false }, null, null);
+                NewLateBinding.LateSet(withBlock, null, "ExcludeWVC", new object[] { false }, null, null);
+                NewLateBinding.LateSet(withBlock, null, "PlotterUnits", new object[] { 1016 }, null, null);
+                // Finish comes after all the settings because it writes the file using them.
+                withBlock.Finish();
+            }
+
+            oExport = null;
+        }
+    }
+}
