@@ -16,6 +16,8 @@ namespace VGCore
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
     public partial class DocumentsClass : IVGDocuments, Documents, IEnumerable
     {
+        [DispId(1610743810)]
+        public virtual extern int Count { [MethodImplAttribute(MethodImplOptions.InternalCall)] [DispId(1610743810)] get; }
         /// <summary>
         /// DispId -4 is the standard COM dispatch id for a collection's new-enumerator member. The
         /// custom marshaler wraps the returned IEnumVARIANT as an IEnumerator, so each item arrives
