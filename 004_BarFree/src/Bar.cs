@@ -72,12 +72,12 @@ namespace Bar_Free
 
         public object CheckCdrSelection()
         {
-            Type AppType;
-            VGCore.Application app;
-            AppType = Type.GetTypeFromProgID("QuasaVia.Application");
-            // A null type means the ProgID has no registered class, so no COM object can be
-            // created.
-            if (Information.IsNothing(AppType))
+            VGCore.Application app = null;
+            // CreateObject throws when no class can be created under the ProgID, so the host is
+            // not running then and app stays null.
+            try { app = (VGCore.Application)Interaction.CreateObject("QuasaVia.Application"); }
+            catch (Exception) { }
+            if (Information.IsNothing(app))
             {
                 if (SysLanguage == 1)
                 {
@@ -94,7 +94,6 @@ namespace Bar_Free
             }
             else
             {
-                app = (VGCore.Application)Activator.CreateInstance(AppType);
                 // Both an open document and a nonempty selection are needed, since the export uses
                 // the active document and the selection range.
                 if (app.Documents.Count > 0 && app.ActiveSelection.Shapes.Count > 0)
@@ -119,12 +118,10 @@ namespace Bar_Free
 
         public void ExportAsPlt()
         {
-            Type oType;
             VGCore.Application oapp;
             ExportFilter oExport;
             StructExportOptions oExpOpt;
-            oType = Type.GetTypeFromProgID("QuasaVia.Application");
-            oapp = (VGCore.Application)Activator.CreateInstance(oType);
+            oapp = (VGCore.Application)Interaction.CreateObject("QuasaVia.Application");
             oapp.ActiveLayer.Printable = true;
             oExpOpt = oapp.CreateStructExportOptions();
             oExpOpt.UseColorProfile = true;
