@@ -11,6 +11,7 @@ namespace VGCore
     public enum cdrEnvelopeMode { cdrEnvelopePutty }
     public enum cdrExportRange { cdrSelection }
     public enum cdrExtrudeLightPosition { }
+    public enum cdrFileVersion { }
     public enum cdrFilter { cdrHPGL }
     public enum cdrFlipAxes { }
     public enum cdrHalftoneType { cdrHalftoneSquare }
@@ -24,5 +25,9 @@ namespace VGCore
     public enum cdrTextLanguage { cdrLanguageNone }
     public enum cdrTextPropertySet { cdrTextPropertyAll }
     public enum cdrTextTabAlignment { cdrTextTabLeft }
+    public enum cdrThumbnailSize { }
+    public enum cdrTileOffsetType { }
     public enum cdrTraceType { }
+    public enum cdrViewType { }
+    public enum cdrWindowState { }
 }

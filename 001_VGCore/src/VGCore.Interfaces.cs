@@ -726,4 +726,144 @@ namespace VGCore
     public interface TransformMatrix : IVGTransformMatrix
     {
     }
+
+    [ComImport]
+    [Guid("67390033-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGActiveView
+    {
+    }
+
+    [ComImport]
+    [Guid("67390034-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGAppStatus
+    {
+    }
+
+    [ComImport]
+    [Guid("67390035-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGAppWindow
+    {
+    }
+
+    [ComImport]
+    [Guid("67390036-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGPage
+    {
+    }
+
+    [ComImport]
+    [Guid("67390036-0BEF-41B9-B3E7-DD163AAA1C52")]
+    public interface Page : IVGPage
+    {
+    }
+
+    [ComImport]
+    [Guid("67390037-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGProofColorSettings
+    {
+    }
+
+    [ComImport]
+    [Guid("67390037-0BEF-41B9-B3E7-DD163AAA1C52")]
+    public interface ProofColorSettings : IVGProofColorSettings
+    {
+    }
+
+    [ComImport]
+    [Guid("67390038-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGRect
+    {
+    }
+
+    [ComImport]
+    [Guid("67390038-0BEF-41B9-B3E7-DD163AAA1C52")]
+    public interface Rect : IVGRect
+    {
+    }
+
+    [ComImport]
+    [Guid("67390039-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGStructColorConversionOptions
+    {
+    }
+
+    [ComImport]
+    [Guid("67390039-0BEF-41B9-B3E7-DD163AAA1C52")]
+    public interface StructColorConversionOptions : IVGStructColorConversionOptions
+    {
+    }
+
+    [ComImport]
+    [Guid("6739003A-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGStructPasteOptions
+    {
+    }
+
+    [ComImport]
+    [Guid("6739003B-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGStructSaveAsOptions
+    {
+    }
+
+    [ComImport]
+    [Guid("6739003C-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGStructSpaceProperties
+    {
+    }
+
+    [ComImport]
+    [Guid("6739003D-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGStyleCharacter
+    {
+    }
+
+    [ComImport]
+    [Guid("6739003E-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGTextureFillProperty
+    {
+    }
+
+    [ComImport]
+    [Guid("6739003E-0BEF-41B9-B3E7-DD163AAA1C52")]
+    public interface TextureFillProperty : IVGTextureFillProperty
+    {
+    }
+
+    [ComImport]
+    [Guid("6739003F-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGTextVariableAxis
+    {
+    }
+
+    [ComImport]
+    [Guid("6739003F-0BEF-41B9-B3E7-DD163AAA1C52")]
+    public interface TextVariableAxis : IVGTextVariableAxis
+    {
+    }
+
+    [ComImport]
+    [Guid("67390040-0BEF-41B9-B3E7-DD163AAA1C52")]
+    [TypeLibType((short)4160)]
+    public interface IVGWindow
+    {
+    }
+
+    [ComImport]
+    [Guid("67390040-0BEF-41B9-B3E7-DD163AAA1C52")]
+    public interface Window : IVGWindow
+    {
+    }
 }

@@ -15,6 +15,7 @@ namespace QuasaVia
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using VGCore;
 
     /// <summary>
     /// Every accessor here returns a TextRange interface rather than a string, so a word can be
@@ -141,18 +142,18 @@ namespace QuasaVia
         public virtual extern void Clear();
         /// <summary>
         /// With the declared defaults, Add(x) is the same call as Add(x,
-        /// cdrTextTabAlignment.cdrTabLeftAlignment, false); the TextTabPosition for the call comes
+        /// cdrTextTabAlignment.cdrTextTabLeft, false); the TextTabPosition for the call comes
         /// back as an interface pointer.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743816)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern VGCore.TextTabPosition Add([In] double Position, [In, Optional, DefaultParameterValue(VGCore.cdrTextTabAlignment.cdrTabLeftAlignment)] VGCore.cdrTextTabAlignment Alignment, [In, Optional, DefaultParameterValue(false)] bool Leadered);
+        public virtual extern VGCore.TextTabPosition Add([In] double Position, [In, Optional, DefaultParameterValue(VGCore.cdrTextTabAlignment.cdrTextTabLeft)] VGCore.cdrTextTabAlignment Alignment, [In, Optional, DefaultParameterValue(false)] bool Leadered);
         /// <summary>
         /// Same parameters and defaults as Add, but void, so no tab is handed back and callers read
         /// the collection afterwards to see the result.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1610743817)]
-        public virtual extern void AddEvery([In] double Position, [In, Optional, DefaultParameterValue(VGCore.cdrTextTabAlignment.cdrTabLeftAlignment)] VGCore.cdrTextTabAlignment Alignment, [In, Optional, DefaultParameterValue(false)] bool Leadered);
+        public virtual extern void AddEvery([In] double Position, [In, Optional, DefaultParameterValue(VGCore.cdrTextTabAlignment.cdrTextTabLeft)] VGCore.cdrTextTabAlignment Alignment, [In, Optional, DefaultParameterValue(false)] bool Leadered);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
