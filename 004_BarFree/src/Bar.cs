@@ -39,7 +39,7 @@ namespace Bar_Free
             {
                 // The plot file is written and finished before the cutting program is started.
                 ExportAsPlt();
-                var i = new Process();
+                using var i = new Process();
                 string strPath;
                 // BaseDirectory ends with a path separator, so the file name is appended directly.
                 strPath = AppDomain.CurrentDomain.BaseDirectory + "Cut.exe";
