@@ -14,7 +14,7 @@ namespace Bar_Free
     public partial class Bar : Form
     {
 
-        [DllImport("kernel32 ", EntryPoint = "GetSystemDefaultLCID", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
+        [DllImport("kernel32", EntryPoint = "GetSystemDefaultLCID", ExactSpelling = true, CharSet = CharSet.Ansi, SetLastError = true)]
         private static extern long GetSystemDefaultLCID();
         public int SysLanguage;
 
@@ -39,7 +39,7 @@ namespace Bar_Free
             {
                 // The plot file is written and finished before the cutting program is started.
                 ExportAsPlt();
-                using var i = new Process();
+                using var cutProcess = new Process();
                 string strPath;
                 // BaseDirectory ends with a path separator, so the file name is appended directly.
                 strPath = AppDomain.CurrentDomain.BaseDirectory + "Cut.exe";
@@ -47,14 +47,12 @@ namespace Bar_Free
                 // means Cut.exe is present.
                 if (Operators.CompareString(FileSystem.Dir(strPath, FileAttribute.Normal), "", false) != 0)
                 {
-                    i.StartInfo.FileName = strPath;
-                    i.Start();
+                    cutProcess.StartInfo.FileName = strPath;
+                    cutProcess.Start();
                 }
                 else if (SysLanguage == 1)
                 {
-                    {
-                        Interaction.MsgBox("exe文件丢失", MsgBoxStyle.OkOnly, "提示");
-                    }
+                    Interaction.MsgBox("exe文件丢失", MsgBoxStyle.OkOnly, "提示");
                 }
                 else
                 {
@@ -81,9 +79,7 @@ namespace Bar_Free
             {
                 if (SysLanguage == 1)
                 {
-                    {
-                        Interaction.MsgBox("QuasaVia程序未运行", MsgBoxStyle.OkOnly, "提示");
-                    }
+                    Interaction.MsgBox("QuasaVia程序未运行", MsgBoxStyle.OkOnly, "提示");
                 }
                 else
                 {
@@ -103,9 +99,7 @@ namespace Bar_Free
 
                 if (SysLanguage == 1)
                 {
-                    {
-                        Interaction.MsgBox("请选择要操作的对象", MsgBoxStyle.OkOnly, "提示");
-                    }
+                    Interaction.MsgBox("请选择要操作的对象", MsgBoxStyle.OkOnly, "提示");
                 }
                 else
                 {
@@ -132,32 +126,26 @@ namespace Bar_Free
             strTempPath = Interaction.Environ("TEMP");
             // The file name is fixed, so each export overwrites the previous one.
             strTempFile = strTempPath + "\\dravoria_cdr_exp.plt";
-            oExport = ((IVGDocument)oapp.ActiveDocument).ExportEx(strTempFile, VGCore.cdrFilter.cdrHPGL, VGCore.cdrExportRange.cdrSelection, oExpOpt, null);
-            {
-                var withBlock = oExport;
-
-                // Pen set to 0 for BLADE
-                NewLateBinding.LateSet(withBlock, null, "PenLibIndex", new object[] { 0 }, null, null);
-                // These settings are applied by name at run time, so a misspelled name fails only
-                // when its line runs.
-                NewLateBinding.LateSet(withBlock, null, "FitToPage", new object[] { false }, null, null);
-                NewLateBinding.LateSet(withBlock, null, "ScaleFactor", new object[] { 100d }, null, null);
-                NewLateBinding.LateSet(withBlock, null, "PageWidth", new object[] { 200 }, null, null);
-                NewLateBinding.LateSet(withBlock, null, "PageHeight", new object[] { 200 }, null, null);
-                NewLateBinding.LateSet(withBlock, null, "FillType", new object[] { 0 }, null, null);
-                NewLateBinding.LateSet(withBlock, null, "FillSpacing", new object[] { 0.005d }, null, null);
-                NewLateBinding.LateSet(withBlock, null, "FillAngle", new object[] { 0d }, null, null);
-                NewLateBinding.LateSet(withBlock, null, "HatchAngle", new object[] { 90d }, null, null);
-                NewLateBinding.LateSet(withBlock, null, "CurveResolution", new object[] { 0 }, null, null);
-                NewLateBinding.LateSet(withBlock, null, "RemoveHiddenLines", new object[] { false }, null, null);
-                NewLateBinding.LateSet(withBlock, null, "AutomaticWeld", new object[] { false }, null, null);
-                NewLateBinding.LateSet(withBlock, null, "ExcludeWVC", new object[] { false }, null, null);
-                NewLateBinding.LateSet(withBlock, null, "PlotterUnits", new object[] { 1016 }, null, null);
-                // Finish comes after all the settings because it writes the file using them.
-                withBlock.Finish();
-            }
-
-            oExport = null;
+            oExport = oapp.ActiveDocument.ExportEx(strTempFile, VGCore.cdrFilter.cdrHPGL, VGCore.cdrExportRange.cdrSelection, oExpOpt, null);
+            // Pen set to 0 for BLADE
+            NewLateBinding.LateSet(oExport, null, "PenLibIndex", new object[] { 0 }, null, null);
+            // These settings are applied by name at run time, so a misspelled name fails only
+            // when its line runs.
+            NewLateBinding.LateSet(oExport, null, "FitToPage", new object[] { false }, null, null);
+            NewLateBinding.LateSet(oExport, null, "ScaleFactor", new object[] { 100d }, null, null);
+            NewLateBinding.LateSet(oExport, null, "PageWidth", new object[] { 200 }, null, null);
+            NewLateBinding.LateSet(oExport, null, "PageHeight", new object[] { 200 }, null, null);
+            NewLateBinding.LateSet(oExport, null, "FillType", new object[] { 0 }, null, null);
+            NewLateBinding.LateSet(oExport, null, "FillSpacing", new object[] { 0.005d }, null, null);
+            NewLateBinding.LateSet(oExport, null, "FillAngle", new object[] { 0d }, null, null);
+            NewLateBinding.LateSet(oExport, null, "HatchAngle", new object[] { 90d }, null, null);
+            NewLateBinding.LateSet(oExport, null, "CurveResolution", new object[] { 0 }, null, null);
+            NewLateBinding.LateSet(oExport, null, "RemoveHiddenLines", new object[] { false }, null, null);
+            NewLateBinding.LateSet(oExport, null, "AutomaticWeld", new object[] { false }, null, null);
+            NewLateBinding.LateSet(oExport, null, "ExcludeWVC", new object[] { false }, null, null);
+            NewLateBinding.LateSet(oExport, null, "PlotterUnits", new object[] { 1016 }, null, null);
+            // Finish comes after all the settings because it writes the file using them.
+            oExport.Finish();
         }
     }
 }
