@@ -11,8 +11,8 @@ namespace VGCore
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("67380033-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     public partial class EffectEnvelopeClass : IVGEffectEnvelope, EffectEnvelope
     {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
@@ -26,11 +26,11 @@ namespace VGCore
         [DispId(1610743817)]
         public virtual extern void CopyFrom([In()] [MarshalAs(UnmanagedType.Interface)] global::VGCore.EffectEnvelope Source);
         /// <summary>
-        /// TypeLibFunc 64 is the FUNCFLAG_FHIDDEN flag, so type-library browsers hide this member,
-        /// although it stays callable.
+        /// The FHidden flag makes type-library browsers hide this member, although it stays
+        /// callable.
         /// </summary>
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610743818)]
         public virtual extern bool CreateFrom([In()] [MarshalAs(UnmanagedType.Interface)] global::VGCore.Shape Shape);
         

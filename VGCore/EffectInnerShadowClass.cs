@@ -9,8 +9,8 @@ namespace VGCore
 {
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Runtime.InteropServices.GuidAttribute("673800CC-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     public partial class EffectInnerShadowClass : IVGEffectInnerShadow, EffectInnerShadow
     {
         /// <summary>

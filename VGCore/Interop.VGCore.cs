@@ -15,14 +15,14 @@ namespace VGCore
     using System.Runtime.InteropServices;
 
     /// <summary>
-    /// TypeLibType value 2 is the FCanCreate flag, so the type library marks this coclass as
-    /// creatable; ClassInterfaceType.None generates no extra class interface, leaving callers to
+    /// The FCanCreate flag marks this coclass as creatable in the type library;
+    /// ClassInterfaceType.None generates no extra class interface, leaving callers to
     /// reach the object only through the interfaces it lists, and every class below carries the
     /// same three attributes.
     /// </summary>
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("67380005-0BEF-41B9-B3E7-DD163AAA1C52")]
     public class ArrowHeadClass : IVGArrowHead, ArrowHead
     {
@@ -44,7 +44,7 @@ namespace VGCore
         public virtual extern bool CompareWith([In, MarshalAs(UnmanagedType.Interface)] ArrowHead ArrowHead);
     }
 
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("67380006-0BEF-41B9-B3E7-DD163AAA1C52")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -73,7 +73,7 @@ namespace VGCore
 
     [Guid("67380007-0BEF-41B9-B3E7-DD163AAA1C52")]
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class ArrowHeadsClass : IVGArrowHeads, ArrowHeads, IEnumerable
     {
@@ -112,7 +112,7 @@ namespace VGCore
     }
 
     [Guid("6738000A-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class BSplineClass : IVGBSpline, BSpline
@@ -143,7 +143,7 @@ namespace VGCore
         public virtual extern void CopyAssign([In, MarshalAs(UnmanagedType.Interface)] BSpline rhs);
     }
 
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     [Guid("6738000B-0BEF-41B9-B3E7-DD163AAA1C52")]
@@ -177,7 +177,7 @@ namespace VGCore
     [Guid("6738000C-0BEF-41B9-B3E7-DD163AAA1C52")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class BSplineControlPointsClass : IVGBSplineControlPoints, BSplineControlPoints, IEnumerable
     {
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -194,7 +194,7 @@ namespace VGCore
     }
 
     [Guid("67380009-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
     public class BitmapClass : IVGBitmap, Bitmap
@@ -278,7 +278,7 @@ namespace VGCore
         public virtual extern void SetImageData([In, MarshalAs(UnmanagedType.Interface)] Image Image, [In, Optional, DefaultParameterValue(null), MarshalAs(UnmanagedType.Interface)] Image Alpha, [In, Optional, DefaultParameterValue(0)] int OffsetX, [In, Optional, DefaultParameterValue(0)] int OffsetY);
     }
 
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("6738000D-0BEF-41B9-B3E7-DD163AAA1C52")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -298,7 +298,7 @@ namespace VGCore
 
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("6738000E-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class CloneLinkClass : IVGCloneLink, CloneLink
     {

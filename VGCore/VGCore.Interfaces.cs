@@ -13,7 +13,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390001-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGApplication
     {
         [DispId(1610743811)]
@@ -37,7 +37,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390002-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGArrowHead
     {
     }
@@ -51,7 +51,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390003-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGArrowHeadOptions
     {
     }
@@ -65,7 +65,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390004-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGArrowHeads
     {
     }
@@ -79,7 +79,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390005-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGBitmap
     {
     }
@@ -93,7 +93,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390006-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGBSpline
     {
     }
@@ -107,7 +107,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390007-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGBSplineControlPoint
     {
     }
@@ -121,7 +121,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390008-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGBSplineControlPoints
     {
     }
@@ -135,7 +135,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390009-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGClipboard
     {
     }
@@ -149,7 +149,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739000A-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGCloneLink
     {
     }
@@ -163,7 +163,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739000B-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGCurve
     {
     }
@@ -176,7 +176,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739000C-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGDocument
     {
         /// <summary>
@@ -196,7 +196,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739000D-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGDocuments
     {
         [DispId(1610743810)]
@@ -212,7 +212,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739000E-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGDuotone
     {
     }
@@ -226,7 +226,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739000F-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGDuotoneInk
     {
     }
@@ -240,7 +240,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390010-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGDuotoneOverprint
     {
     }
@@ -254,7 +254,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390011-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGEffect
     {
     }
@@ -268,7 +268,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390012-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGEffectBlend
     {
     }
@@ -282,7 +282,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390013-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGEffectDistortion
     {
     }
@@ -296,7 +296,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390014-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGEffectDropShadow
     {
     }
@@ -310,7 +310,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390015-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGEffectEnvelope
     {
     }
@@ -324,7 +324,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390016-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGEffectExtrude
     {
     }
@@ -338,7 +338,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390017-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGEffectInnerShadow
     {
     }
@@ -352,7 +352,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390018-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGEffectLens
     {
     }
@@ -366,7 +366,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390019-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGEffects
     {
     }
@@ -380,7 +380,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739001A-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGEllipse
     {
     }
@@ -394,7 +394,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739001B-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGEPS
     {
     }
@@ -408,7 +408,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739001C-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ICyrofenExportFilter
     {
         [DispId(2)]
@@ -424,7 +424,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739001D-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGExtrudeVanishingPoint
     {
     }
@@ -438,7 +438,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739001E-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGImage
     {
     }
@@ -451,7 +451,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739001F-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGLayer
     {
         [DispId(1610743811)]
@@ -466,7 +466,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390020-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGProperties
     {
     }
@@ -479,7 +479,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390021-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGShape
     {
         [DispId(1610743811)]
@@ -494,7 +494,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390022-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGShapeRange
     {
     }
@@ -507,7 +507,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390023-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGShapes
     {
         [DispId(1610743810)]
@@ -522,7 +522,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390024-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGStructExportOptions
     {
         [DispId(1610743811)]
@@ -537,7 +537,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390025-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGStructPaletteOptions
     {
     }
@@ -550,7 +550,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390026-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGStyle
     {
     }
@@ -563,7 +563,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390027-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGTextRange
     {
     }
@@ -577,7 +577,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390028-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGTextRanges
     {
     }
@@ -591,7 +591,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390029-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGTextTabPosition
     {
     }
@@ -605,7 +605,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739002A-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGTextTabPositions
     {
     }
@@ -619,7 +619,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739002B-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGTextureFill
     {
     }
@@ -633,7 +633,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739002C-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGTextureFillProperties
     {
     }
@@ -647,7 +647,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739002D-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGTextVariableAxes
     {
     }
@@ -661,7 +661,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739002E-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGTextWords
     {
     }
@@ -675,7 +675,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739002F-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGToolShape
     {
     }
@@ -689,7 +689,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390030-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGToolShapeAttributes
     {
     }
@@ -703,7 +703,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390031-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGTraceSettings
     {
     }
@@ -716,7 +716,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390032-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGTransformMatrix
     {
     }
@@ -729,28 +729,28 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390033-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGActiveView
     {
     }
 
     [ComImport]
     [Guid("67390034-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGAppStatus
     {
     }
 
     [ComImport]
     [Guid("67390035-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGAppWindow
     {
     }
 
     [ComImport]
     [Guid("67390036-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGPage
     {
     }
@@ -763,7 +763,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390037-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGProofColorSettings
     {
     }
@@ -776,7 +776,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390038-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGRect
     {
     }
@@ -789,7 +789,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390039-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGStructColorConversionOptions
     {
     }
@@ -802,35 +802,35 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739003A-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGStructPasteOptions
     {
     }
 
     [ComImport]
     [Guid("6739003B-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGStructSaveAsOptions
     {
     }
 
     [ComImport]
     [Guid("6739003C-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGStructSpaceProperties
     {
     }
 
     [ComImport]
     [Guid("6739003D-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGStyleCharacter
     {
     }
 
     [ComImport]
     [Guid("6739003E-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGTextureFillProperty
     {
     }
@@ -843,7 +843,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("6739003F-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGTextVariableAxis
     {
     }
@@ -856,7 +856,7 @@ namespace VGCore
 
     [ComImport]
     [Guid("67390040-0BEF-41B9-B3E7-DD163AAA1C52")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVGWindow
     {
     }
