@@ -17,7 +17,7 @@ namespace QuasaVia
     /// Palette conversion settings. ClassInterfaceType.None means no class interface is generated,
     /// so COM callers reach these members through IVGStructPaletteOptions.
     /// </summary>
-    [Guid("6A5C0088-73E0-4955-850D-3E7D59090A50"), ClassInterface(ClassInterfaceType.None), TypeLibType(2), ComImport]
+    [Guid("6A5C0088-73E0-4955-850D-3E7D59090A50"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class StructPaletteOptionsClass : IVGStructPaletteOptions, StructPaletteOptions
     {
         /// <summary>
@@ -143,7 +143,7 @@ namespace QuasaVia
     /// Paste settings. There are no setters here; the only member hands out the nested color
     /// conversion object.
     /// </summary>
-    [ComImport, Guid("6A5C0089-73E0-4955-850D-3E7D59090A50"), TypeLibType(2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("6A5C0089-73E0-4955-850D-3E7D59090A50"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class StructPasteOptionsClass : IVGStructPasteOptions, StructPasteOptions
     {
         /// <summary>
@@ -164,7 +164,7 @@ namespace QuasaVia
     /// File save settings. Each property access is a separate COM call, so setting all nine costs
     /// nine round trips.
     /// </summary>
-    [Guid("6A5C008A-73E0-4955-850D-3E7D59090A50"), TypeLibType(2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("6A5C008A-73E0-4955-850D-3E7D59090A50"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class StructSaveAsOptionsClass : IVGStructSaveAsOptions, StructSaveAsOptions
     {
         public virtual extern cdrFilter Filter
@@ -190,10 +190,10 @@ namespace QuasaVia
         /// </summary>
         public virtual extern cdrThumbnailSize ThumbnailSize
         {
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004), TypeLibFunc((short) 0x40)]
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004), TypeLibFunc(TypeLibFuncFlags.FHidden)]
             [param: In]
             set;
-            [TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)]
             get;
         }
         public virtual extern cdrExportRange Range
@@ -249,7 +249,7 @@ namespace QuasaVia
     /// <summary>
     /// Text spacing settings. Every value is a float except LineSpacingType, which is an enum.
     /// </summary>
-    [Guid("6A5C008B-73E0-4955-850D-3E7D59090A50"), TypeLibType(2), ComImport, ClassInterface(ClassInterfaceType.None)]
+    [Guid("6A5C008B-73E0-4955-850D-3E7D59090A50"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport, ClassInterface(ClassInterfaceType.None)]
     public class StructSpacePropertiesClass : IVGStructSpaceProperties, StructSpaceProperties
     {
         /// <summary>
@@ -309,7 +309,7 @@ namespace QuasaVia
     /// <summary>
     /// Character style settings. Its only member returns a Style object.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), TypeLibType(2), Guid("6A5C008D-73E0-4955-850D-3E7D59090A50"), ComImport]
+    [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("6A5C008D-73E0-4955-850D-3E7D59090A50"), ComImport]
     public class StyleCharacterClass : IVGStyleCharacter, StyleCharacter
     {
         /// <summary>
