@@ -10,7 +10,7 @@ namespace PHOTOPAINT {
     ///IPaintApplication 接口的 C# 版本的定义
     ///</summary>
     [DefaultMemberAttribute("Name")]
-    [TypeLibTypeAttribute(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("12BF0005-0AEE-4871-88A4-02F1A5D58309")]
     [ComImport()]
     public interface IPaintApplication {
@@ -269,7 +269,7 @@ namespace PHOTOPAINT {
     /// <summary>
     ///IPaintBackground 接口的 C# 版本的定义
     ///</summary>
-    [TypeLibTypeAttribute(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("12BF0019-0AEE-4871-88A4-02F1A5D58309")]
     [ComImport()]
     public interface IPaintBackground {
@@ -326,7 +326,7 @@ namespace PHOTOPAINT {
     /// <summary>
     ///IPaintChannel 接口的 C# 版本的定义
     ///</summary>
-    [TypeLibTypeAttribute(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("12BF000D-0AEE-4871-88A4-02F1A5D58309")]
     [ComImport()]
     public interface IPaintChannel {
@@ -363,7 +363,7 @@ namespace PHOTOPAINT {
     /// <summary>
     ///IPaintChannels 接口的 C# 版本的定义
     ///</summary>
-    [TypeLibTypeAttribute(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("12BF000C-0AEE-4871-88A4-02F1A5D58309")]
     [ComImport()]
     public interface IPaintChannels : IEnumerable {
@@ -421,7 +421,7 @@ namespace PHOTOPAINT {
     /// <summary>
     ///IPaintClipMask 接口的 C# 版本的定义
     ///</summary>
-    [TypeLibTypeAttribute(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("12BF002B-0AEE-4871-88A4-02F1A5D58309")]
     [ComImport()]
     public interface IPaintClipMask {
@@ -444,7 +444,7 @@ namespace PHOTOPAINT {
     /// <summary>
     ///IPaintClipboard 接口的 C# 版本的定义
     ///</summary>
-    [TypeLibTypeAttribute(((short)(4176)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("12BF0039-0AEE-4871-88A4-02F1A5D58309")]
     [ComImport()]
     public interface IPaintClipboard {

@@ -16,7 +16,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0100-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IPaintColor {
   }
@@ -27,7 +27,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0101-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IPaintColorMask {
   }
@@ -38,7 +38,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0102-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface ICyrofenScript {
   }
@@ -50,7 +50,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0103-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface ICyrofenScriptFile {
   }
@@ -61,7 +61,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0104-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface ICUIDockItem {
   }
@@ -72,7 +72,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0105-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface ICUIDockItems {
   }
@@ -102,7 +102,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0106-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface ICyrofenExportFilter {
   }
@@ -126,7 +126,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0107-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface ICUIFrameWindow {
   }
@@ -143,7 +143,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0108-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface ICyrofenImportFilter {
   }
@@ -154,7 +154,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0109-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IPaintLayer {
   }
@@ -165,7 +165,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF010A-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IPaintLayerGroup {
   }
@@ -176,7 +176,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF010B-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IPaintPalette {
   }
@@ -187,7 +187,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF010C-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IPaintStructImportCropOptions {
   }
@@ -198,7 +198,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF010D-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IPaintStructImportOptions {
   }
@@ -209,7 +209,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF010E-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IPaintStructImportRasterizeOptions {
   }
@@ -220,7 +220,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF010F-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IPaintStructImportResampleOptions {
   }
@@ -231,7 +231,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0110-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IPaintStructPaletteOptions {
   }
@@ -242,7 +242,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0111-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IPaintStructSaveOptions {
   }
@@ -253,7 +253,7 @@ namespace PHOTOPAINT {
   }
 
   [Guid("12BF0112-0AEE-4871-88A4-02F1A5D58309")]
-  [TypeLibType(((short)0x1050))]
+  [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
   [ComImport]
   public interface IPaintStructWebSaveOptions {
   }
